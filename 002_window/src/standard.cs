@@ -52,14 +52,15 @@ namespace window
         }
 
         /// <summary>
-        /// Clearing only resets the colour, not Tag. After a clear, the parity in Tag no longer
-        /// matches the button state, so the next click may remove a number instead of adding it.
+        /// Clearing resets the colour and sets Tag back to "0", so the next click selects the
+        /// number again.
         /// </summary>
         private void SelectRed(Button but, bool IsClear)
         {
             if (IsClear)
             {
                 but.BackColor = Color.Gainsboro;
+                but.Tag = "0";
                 return;
             }
             but.BackColor = Color.Red;
@@ -72,6 +73,7 @@ namespace window
             {
                 but.BackColor = Color.Gainsboro;
                 but.ForeColor = Color.Black;
+                but.Tag = "0";
                 return;
             }
             but.BackColor = Color.Blue;
@@ -351,14 +353,15 @@ namespace window
                     tepArr.Add(Convert.ToInt32(item[5].ToString()));
                     foreach (int i in ji)
                     {
+                        // Each case counts the six reds only, so a blue added by an earlier match is dropped.
+                        tepArr.RemoveRange(6, tepArr.Count - 6);
                         switch (i)
                         {
                             case 1:
                                 if (GetjiNum(tepArr) == 1)
                                 {
-                                    // The blue cell becomes a seventh list element. If a later
-                                    // case in the same row matches, GetCopyRow would see eight
-                                    // elements and write past the seven columns.
+                                    // The blue cell becomes a seventh list element; the next
+                                    // case removes it again before counting.
                                     tepArr.Add(item[6].ToString());
                                     tempTable.Rows.Add(GetCopyRow(tempTable, tepArr).ItemArray);
                                 }
@@ -404,6 +407,7 @@ namespace window
                     }
                     foreach (int o in ou)
                     {
+                        tepArr.RemoveRange(6, tepArr.Count - 6);
                         switch (o)
                         {
                             case 1:
@@ -458,7 +462,7 @@ namespace window
 
         /// <summary>
         /// Counts odd values among the elements. Only the six integer reds are present when it is
-        /// called, because the blue string is added only after a match.
+        /// called, because each case drops the blue string that an earlier match added.
         /// </summary>
         private static int GetjiNum(ArrayList nums)
         {
@@ -522,6 +526,9 @@ namespace window
 
                     foreach (string i in val)
                     {
+                        // Each case must see the six reds and one sentinel only, so the sentinel or blue
+                        // left by the previous case is dropped first.
+                        tepArr.RemoveRange(6, tepArr.Count - 6);
                         switch (i)
                         {
                             case "0":

@@ -131,8 +131,8 @@ namespace window
             but.Tag = tagg.ToString();
         }
         /// <summary>
-        /// Only colours are reset here; the selection lists are emptied by the callers and Tag is
-        /// left as it is.
+        /// Colours are reset and Tag goes back to "0", so the next click selects again; the
+        /// selection lists are emptied by the callers.
         /// </summary>
         public void ClearBut(Button but, bool IsRed)
         {
@@ -145,6 +145,7 @@ namespace window
                 but.BackColor = Color.Gainsboro;
                 but.ForeColor = Color.Black;
             }
+            but.Tag = "0";
         }
         #endregion
 

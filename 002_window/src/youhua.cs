@@ -254,12 +254,12 @@ namespace window
         }
 
         /// <summary>
-        /// Resets colours only. Tag is not reset, so a cleared button whose tag is odd treats its
-        /// next click as a deselect and stays grey. It is removed from arr without having been
-        /// added back.
+        /// Resets colours and sets Tag back to "0", so the next click on a cleared button selects
+        /// it again.
         /// </summary>
         public void ClearBut(Button but, bool IsRed)
         {
+            but.Tag = "0";
             if (IsRed)
             {
                 but.BackColor = Color.Gainsboro;
