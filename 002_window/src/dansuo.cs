@@ -620,7 +620,7 @@ namespace window
                 // Draws the 1-based row number into the row header, for example row index 0 shows
                 // as 1.
                 e.Graphics.DrawString(Convert.ToString
-                    (e.RowIndex + 1, CultureInfo.CurrentUICulture), e.InheritedRowStyle.Font,
+                    (e.RowIndex + 1, CultureInfo.CurrentUICulture), dgv.Font,
                     b, e.RowBounds.Location.X + 15, e.RowBounds.Location.Y + 5);
             }
         }

@@ -289,7 +289,7 @@ namespace window
             // into the row bounds.
             using (SolidBrush b = new SolidBrush(dgv.RowHeadersDefaultCellStyle.ForeColor))
             {
-                e.Graphics.DrawString(Convert.ToString(e.RowIndex + 1, System.Globalization.CultureInfo.CurrentUICulture), e.InheritedRowStyle.Font, b, e.RowBounds.Location.X + 15, e.RowBounds.Location.Y + 5);
+                e.Graphics.DrawString(Convert.ToString(e.RowIndex + 1, System.Globalization.CultureInfo.CurrentUICulture), dgv.Font, b, e.RowBounds.Location.X + 15, e.RowBounds.Location.Y + 5);
             }
         }
 
