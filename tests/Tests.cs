@@ -43,6 +43,8 @@ namespace tests
             Run("普通缩水 初始化, 缩水 保6/保5/保4 and 导出", SuoshuiInitThinExport);
             Run("双色球历史数据 opens on the TuBiao9 page", HistoryUrl);
             Run("txtnumgen takes digits, one '.', backspace only", NumericBox);
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             Console.WriteLine("{0} passed, {1} failed", passed, failed);
             return failed == 0 ? 0 : 1;
         }
@@ -63,8 +65,7 @@ namespace tests
                 failed++;
                 Console.WriteLine("FAIL " + name + ": " + (ex is TargetInvocationException ? ex.InnerException : ex));
             }
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                f.Close();
+            DisposeAll();
         }
 
         static object Prog(string field)

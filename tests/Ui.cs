@@ -19,6 +19,7 @@ namespace tests
         static DateTime deadline;
         static readonly List<KeyValuePair<Func<Form, bool>, Action<Form>>> handlers = new List<KeyValuePair<Func<Form, bool>, Action<Form>>>();
         static readonly HashSet<Form> seen = new HashSet<Form>();
+        static readonly HashSet<Form> shown = new HashSet<Form>();
         static readonly Timer timer = new Timer();
 
         public static void Start()
@@ -52,6 +53,8 @@ namespace tests
 
         static void Tick(object sender, EventArgs e)
         {
+            foreach (Form f in Application.OpenForms)
+                shown.Add(f);
             if (DateTime.Now > deadline)
             {
                 // A dialog nobody answers would block the run: close every window.
@@ -92,6 +95,18 @@ namespace tests
             }
         }
 
+        /// <summary>
+        /// Disposes every window the test showed: Mono's finalizer of an undisposed dialog fails on
+        /// its disposed owner and ends the process.
+        /// </summary>
+        public static void DisposeAll()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().Concat(shown).ToList())
+                f.Dispose();
+            shown.Clear();
+            seen.Clear();
+        }
+
         public static void Reset()
         {
             Messages.Clear();
@@ -103,6 +118,7 @@ namespace tests
         public static T Show<T>(T form) where T : Form
         {
             form.Show();
+            shown.Add(form);
             Application.DoEvents();
             return form;
         }
