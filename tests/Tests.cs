@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
+using System.Data;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -33,8 +34,8 @@ namespace tests
             Run("标准优化 尾数形式 with two patterns", () => FilterDialog<weiwindow>("button40", d => Check(d, "groupBox1", "2,2,1,1", "3,3"), O1, O3, O4));
             Run("标准优化 filter dialogs refuse 确定 with nothing chosen", FilterNeedsChoice);
             Run("标准优化 刷新数据 and 保存数据", StandardRefreshAndSave);
-            Run("标准优化 a number chosen again after 清 takes one click", StandardClearThenChoose);
-            Run("普通缩水 a number chosen again after 清空重选 takes one click", SuoshuiClearThenChoose);
+            Run("标准优化 a number chosen again after 清 takes one click", () => ClearThenChoose(Show(new standard()), "button36", () => standard.table));
+            Run("普通缩水 a number chosen again after 清空重选 takes one click", () => { suoshui f = Show(new suoshui()); ClearThenChoose(f, "button34", () => f.table); });
             Run("智能杀码 蓝球3码 after 清空重选 and the same blues again", YouhuaClearThenChoose);
             Run("智能杀码 7码/11码复式 and 蓝球1码/2码 from the chart site stand-in", YouhuaFromChartSite);
             Run("智能杀码 refuses fewer than 6 reds and other than 3 blues", YouhuaRefuses);
@@ -211,30 +212,17 @@ namespace tests
             CheckExport(f, "button35", false);
         }
 
-        static void StandardClearThenChoose()
+        /// <summary>Chooses red 5 and blue 7, clears both areas, then chooses 1 to 6 and 7 and lists the tickets.</summary>
+        static void ClearThenChoose(Form f, string generate, Func<DataTable> table)
         {
-            standard f = Show(new standard());
             Pick(f, "button", 5);
             Pick(f, "but_button", 7);
             Click(f, "btn_clear");
             Click(f, "but_clear");
             Pick(f, "button", 1, 2, 3, 4, 5, 6);
             Pick(f, "but_button", 7);
-            Click(f, "button36");
-            Equal("01,02,03,04,05,06|07", string.Join(" ", Rows(standard.table)), "rows");
-        }
-
-        static void SuoshuiClearThenChoose()
-        {
-            suoshui f = Show(new suoshui());
-            Pick(f, "button", 5);
-            Pick(f, "but_button", 7);
-            Click(f, "btn_clear");
-            Click(f, "but_clear");
-            Pick(f, "button", 1, 2, 3, 4, 5, 6);
-            Pick(f, "but_button", 7);
-            Click(f, "button34");
-            Equal("01,02,03,04,05,06|07", string.Join(" ", Rows(f.table)), "rows");
+            Click(f, generate);
+            Equal("01,02,03,04,05,06|07", string.Join(" ", Rows(table())), "rows");
         }
 
         static void YouhuaClearThenChoose()
