@@ -289,8 +289,11 @@ namespace tests
             List<string> rows = Rows(Field<DataGridView>(f, "dataGridView1"));
             Equal(15, rows.Count, "rows");
             Assert(rows.All(r => r.StartsWith("01,02,")), "a row without every 胆码");
+            // Five reds, one of them a 胆码 (held in both lists), are too few.
             dansuo few = Show(new dansuo());
-            Pick(few, "button", 1, 2, 3, 4, 5);
+            Pick(few, "button", 1, 2, 3, 4);
+            Field<CheckBox>(few, "checkBox1").Checked = true;
+            Pick(few, "button", 5);
             Pick(few, "but_button", 7);
             Click(few, "button34");
             Equal("请先在上边的号码区选取号码（红球至少6个，蓝球至少1个）！", Messages.Last(), "message");

@@ -246,7 +246,7 @@ namespace window
 			arr.Sort();
 			arrblue.Sort();
 			
-			if ((arr.Count + list.Count) >= 6 && arrblue.Count >= 1)
+			if (arr.Count >= 6 && arrblue.Count >= 1)
 			{
 				EventHandler<EventArgs> eh = delegate 
 				  {
