@@ -27,7 +27,7 @@ namespace tests
             Run("Main refuses an empty and a wrong registration code", MainRefusesCodes);
             Run("Wait runs a job and reports a failing one in Message", WaitRunsJob);
             Run("标准优化 投注: 复式 and 单式 rows, fewer than 6 reds refused", StandardTickets);
-            Run("标准优化 和值过滤 keeps the sums in range", () => FilterDialog<sumwindow>("button37", d => { Field<TextBox>(d, "txt_min").Text = "60"; Field<TextBox>(d, "txt_max").Text = "65"; }, O3, O4, O5));
+            Run("标准优化 和值过滤 keeps the sums in range", () => FilterDialog<sumwindow>("button37", Sum60To65, O3, O4, O5));
             Run("标准优化 奇偶过滤 with odd 3 and even 3", () => FilterDialog<jiouwindow>("button38", d => { Check(d, "groupBox1", "3"); Check(d, "groupBox2", "3"); }, O1, O3, O5, O25));
             Run("标准优化 连号过滤 with 2 and 0", () => FilterDialog<lianwindow>("button39", d => Check(d, "groupBox1", "2", "0"), O3, O4, O5));
             Run("标准优化 连号过滤 with 2 and 3", () => FilterDialog<lianwindow>("button39", d => Check(d, "groupBox1", "2", "3"), O1, O3, O5, O10, O20, O25));
@@ -148,6 +148,12 @@ namespace tests
             return f;
         }
 
+        static void Sum60To65(sumwindow d)
+        {
+            Field<TextBox>(d, "txt_min").Text = "60";
+            Field<TextBox>(d, "txt_max").Text = "65";
+        }
+
         static void Check(Form dialog, string group, params string[] captions)
         {
             foreach (CheckBox box in Field<GroupBox>(dialog, group).Controls)
@@ -204,7 +210,7 @@ namespace tests
         {
             standard f = SevenTickets();
             DataGridView grid = Field<DataGridView>(f, "dataGridView1");
-            On<sumwindow>(d => { Field<TextBox>(d, "txt_min").Text = "60"; Field<TextBox>(d, "txt_max").Text = "65"; Click(d, "btn_ok"); });
+            On<sumwindow>(d => { Sum60To65(d); Click(d, "btn_ok"); });
             Click(f, "button37");
             Equal(3, grid.Rows.Count, "rows after the filter");
             Click(f, "button34");
@@ -323,10 +329,13 @@ namespace tests
             Equal(kept.Count, before.Count, "kept rows at limit " + limit);
         }
 
-        static void Thin(Form f, Dictionary<string, int> kinds, bool exactFirst)
+        /// <summary>The 缩水 kinds and the shared reds each one limits: 保6型, 保5型, 保4型.</summary>
+        static readonly Dictionary<string, int> Kinds = new Dictionary<string, int> { { "radioButton1", 5 }, { "radioButton2", 4 }, { "radioButton3", 3 } };
+
+        static void Thin(Form f, bool exactFirst)
         {
             DataGridView grid = Field<DataGridView>(f, "dataGridView1");
-            foreach (var kind in kinds)
+            foreach (var kind in Kinds)
             {
                 Click(f, "button34");
                 List<string> all = Rows(grid);
@@ -342,7 +351,7 @@ namespace tests
             dansuo f = Show(new dansuo());
             Pick(f, "button", 1, 2, 3, 4, 5, 6, 7, 8, 9, 10);
             Pick(f, "but_button", 7);
-            Thin(f, new Dictionary<string, int> { { "radioButton1", 5 }, { "radioButton2", 4 }, { "radioButton3", 3 } }, false);
+            Thin(f, false);
             CheckExport(f, "button40", true);
             Click(f, "button39");
             Equal(0, Field<DataGridView>(f, "dataGridView1").Rows.Count, "rows after 清除");
@@ -355,7 +364,7 @@ namespace tests
             Pick(f, "but_button", 1, 2);
             Click(f, "button34");
             Equal(168, f.table.Rows.Count, "C(9,6) x 2 rows");
-            Thin(f, new Dictionary<string, int> { { "radioButton1", 5 }, { "radioButton2", 4 }, { "radioButton3", 3 } }, true);
+            Thin(f, true);
             CheckExport(f, "button40", true);
         }
 
