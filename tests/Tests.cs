@@ -203,6 +203,11 @@ namespace tests
             if (total)
                 expected.Add("总共：" + grid.Rows.Count + "注");
             Equal(string.Join("\n", expected), string.Join("\n", File.ReadAllLines(path, Encoding.Unicode).Where(l => l.Length > 0)), "file");
+            // Saving again and cancelling the dialog leaves the earlier file alone.
+            File.WriteAllText(path, "");
+            On(d => d.GetType().Name == "DialogForm", d => Field<Button>(Field<SaveFileDialog>(f, "saveFileDialog1"), "cancelButton").PerformClick());
+            Click(f, button);
+            Equal(0L, new FileInfo(path).Length, "file after a cancelled save");
             File.Delete(path);
         }
 
@@ -312,15 +317,14 @@ namespace tests
 
         /// <summary>
         /// Checks a greedy thinning: the kept rows come in order from all, no kept row is near an earlier
-        /// kept one, and every dropped row is near a kept row before it (near: sharing limit reds, or
-        /// limit or more unless exact).
+        /// kept one, and every dropped row is near a kept row before it (near: sharing limit reds or more).
         /// </summary>
-        static void CheckThinned(List<string> all, List<string> kept, int limit, bool exact)
+        static void CheckThinned(List<string> all, List<string> kept, int limit)
         {
             List<string> before = new List<string>();
             foreach (string row in all)
             {
-                bool near = before.Any(k => exact ? Shared(k, row) == limit : Shared(k, row) >= limit);
+                bool near = before.Any(k => Shared(k, row) >= limit);
                 bool isKept = before.Count < kept.Count && kept[before.Count] == row;
                 Assert(isKept != near, (near ? "kept " : "dropped ") + row + " at limit " + limit);
                 if (isKept)
@@ -332,7 +336,7 @@ namespace tests
         /// <summary>The 缩水 kinds and the shared reds each one limits: 保6型, 保5型, 保4型.</summary>
         static readonly Dictionary<string, int> Kinds = new Dictionary<string, int> { { "radioButton1", 5 }, { "radioButton2", 4 }, { "radioButton3", 3 } };
 
-        static void Thin(Form f, bool exactFirst)
+        static void Thin(Form f)
         {
             DataGridView grid = Field<DataGridView>(f, "dataGridView1");
             foreach (var kind in Kinds)
@@ -341,7 +345,7 @@ namespace tests
                 List<string> all = Rows(grid);
                 Field<RadioButton>(f, kind.Key).Checked = true;
                 Click(f, "button38");
-                CheckThinned(all, Rows(grid), kind.Value, exactFirst && kind.Value == 5);
+                CheckThinned(all, Rows(grid), kind.Value);
                 Assert(grid.Rows.Count < all.Count, "nothing thinned at " + kind.Key);
             }
         }
@@ -351,7 +355,7 @@ namespace tests
             dansuo f = Show(new dansuo());
             Pick(f, "button", 1, 2, 3, 4, 5, 6, 7, 8, 9, 10);
             Pick(f, "but_button", 7);
-            Thin(f, false);
+            Thin(f);
             CheckExport(f, "button40", true);
             Click(f, "button39");
             Equal(0, Field<DataGridView>(f, "dataGridView1").Rows.Count, "rows after 清除");
@@ -364,7 +368,7 @@ namespace tests
             Pick(f, "but_button", 1, 2);
             Click(f, "button34");
             Equal(168, f.table.Rows.Count, "C(9,6) x 2 rows");
-            Thin(f, true);
+            Thin(f);
             CheckExport(f, "button40", true);
         }
 

@@ -90,6 +90,8 @@ namespace tests
                             Errors.Add(ex);
                             f.Close();
                         }
+                        // A file dialog shows the same form each time: it may be answered again.
+                        seen.Remove(f);
                     }));
                 }
             }

@@ -54,8 +54,8 @@ namespace window
             if (e.CurrentProgress > 0 && e.MaximumProgress > 0)
             {
                 this.progressBar2.Maximum = Convert.ToInt32(e.MaximumProgress);
-                this.progressBar2.Step = Convert.ToInt32(e.CurrentProgress);
-                this.progressBar2.PerformStep();
+                // CurrentProgress is the progress so far, so it is shown as it is, not added.
+                this.progressBar2.Value = Convert.ToInt32(Math.Min(e.CurrentProgress, e.MaximumProgress));
             }
             else if (webBrowser2.ReadyState == WebBrowserReadyState.Complete)
             {

@@ -1092,8 +1092,11 @@ namespace window
                 MessageBox.Show("号码个数为0，没有可保存的数据！", "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 return;
             }
-            // An empty FileName is how a cancelled dialog is detected here.
-            saveFileDialog1.ShowDialog();
+            // A cancelled dialog keeps the previous FileName, so only OK goes on to write.
+            if (saveFileDialog1.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
             string path = saveFileDialog1.FileName;//文件完整路径
             if (string.IsNullOrEmpty(path))
             {

@@ -358,7 +358,11 @@ namespace window
                 MessageBox.Show("号码个数为0，没有可导出的数据！", "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
-            saveFileDialog1.ShowDialog();
+            // A cancelled dialog keeps the previous FileName, so only OK goes on to write.
+            if (saveFileDialog1.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
             string fn = saveFileDialog1.FileName;
             // An empty file name means no file was chosen, so nothing is written.
             if (string.IsNullOrEmpty(fn))
@@ -558,12 +562,12 @@ namespace window
                             }
                         }
                     }
-                    // Stops at the first kept row with exactly 5 shared reds, so ii still holds 5
+                    // Stops at the first kept row with 5 or more shared reds, so ii still holds it
                     // when the loop ends and the row is skipped.
-                    if (ii == 5)
+                    if (ii >= 5)
                         break;
                 }
-                if (ii != 5)
+                if (ii < 5)
                 {
                     DataRow rr = tempTable.NewRow();
                     int[] v = new int[7];

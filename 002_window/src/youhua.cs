@@ -519,15 +519,18 @@ namespace window
         {
             System.Uri httpUrl = new Uri(url);
             System.Net.WebRequest httpRequest = WebRequest.Create(httpUrl);
-            System.Net.WebResponse httpResponse = httpRequest.GetResponse();
-            System.IO.Stream responseStream = httpResponse.GetResponseStream();
+            // using closes the response, and the connection with it, when a read fails as well.
+            using (System.Net.WebResponse httpResponse = httpRequest.GetResponse())
+            {
+                System.IO.Stream responseStream = httpResponse.GetResponseStream();
 
-            System.IO.StreamReader sr = new System.IO.StreamReader(responseStream, Encoding.GetEncoding("utf-8"));
-            string ss = sr.ReadToEnd();
-            sr.Close();
-            responseStream.Close();
-            httpResponse.Close();
-            return ss;
+                System.IO.StreamReader sr = new System.IO.StreamReader(responseStream, Encoding.GetEncoding("utf-8"));
+                string ss = sr.ReadToEnd();
+                sr.Close();
+                responseStream.Close();
+                httpResponse.Close();
+                return ss;
+            }
         }
 
         private string GetHttpWebRequest(string url)
