@@ -318,13 +318,13 @@ namespace window
                             DataRow dr = tempTable.NewRow();
                             // Values are copied as strings, so tempTable is independent of later
                             // changes to table's rows.
-                            dr[0] = item[0].ToString().Clone();
-                            dr[1] = item[1].ToString().Clone();
-                            dr[2] = item[2].ToString().Clone();
-                            dr[3] = item[3].ToString().Clone();
-                            dr[4] = item[4].ToString().Clone();
-                            dr[5] = item[5].ToString().Clone();
-                            dr[6] = item[6].ToString().Clone();
+                            dr[0] = item[0].ToString();
+                            dr[1] = item[1].ToString();
+                            dr[2] = item[2].ToString();
+                            dr[3] = item[3].ToString();
+                            dr[4] = item[4].ToString();
+                            dr[5] = item[5].ToString();
+                            dr[6] = item[6].ToString();
                             tempTable.Rows.Add(dr.ItemArray);
                         }
                     }
@@ -836,8 +836,6 @@ namespace window
             {
                 for (int j = 0; j < templist2.Count; j++)
                 {
-                    string tempStr = templist[i].ToString();
-                    string temp2 = templist2[j].ToString();
                     if (Convert.ToInt32(templist[i]) == Convert.ToInt32(templist2[j]))
                     {
                         temp[i] = Convert.ToInt32(temp[i]) + 1;
