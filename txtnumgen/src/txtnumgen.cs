@@ -18,9 +18,8 @@ namespace txtnumgen
         private void txtnumgen_KeyPress(object sender, KeyPressEventArgs e)
         {
             int i;
-            // Lets through only backspace (8), '.' (46) and digits 48 to 57; every other
-            // character, including '/' (47), is rejected.
-            bool result = !((e.KeyChar <= 8 || e.KeyChar >= 46) && (e.KeyChar <= 57 && e.KeyChar != 47) && !(e.KeyChar < 8));
+            // Lets through only backspace, '.' and the digits; every other character is rejected.
+            bool result = !(e.KeyChar == '\b' || e.KeyChar == '.' || (e.KeyChar >= '0' && e.KeyChar <= '9'));
             
             if (result)  
                 e.Handled = true;
@@ -29,7 +28,7 @@ namespace txtnumgen
                 // A second decimal point is refused only when the text already contains one.
                 i = this.Text.IndexOf("."); 
                 // True when the key is '.' and a '.' is already present.
-                result = !(i == -1 || !(e.KeyChar == 46));
+                result = i != -1 && e.KeyChar == '.';
                 if (result)  				
                     e.Handled = true;    
             }                            
