@@ -17,17 +17,17 @@ namespace window
         Hashtable ht1 = new Hashtable();
         Hashtable ht2 = new Hashtable();
 
-        Hashtable htBule = new Hashtable();
-        Hashtable htBule1 = new Hashtable();
+        Hashtable htBlue = new Hashtable();
+        Hashtable htBlue1 = new Hashtable();
 
         ArrayList arr = new ArrayList();
         ArrayList arrblue = new ArrayList();
 
-        System.Collections.ArrayList redFalter1 = new System.Collections.ArrayList();
-        System.Collections.ArrayList redFalter2 = new System.Collections.ArrayList();
+        ArrayList redFilter1 = new ArrayList();
+        ArrayList redFilter2 = new ArrayList();
 
-        System.Collections.ArrayList blueFalter1 = new System.Collections.ArrayList();
-        System.Collections.ArrayList blueFalter2 = new System.Collections.ArrayList();
+        ArrayList blueFilter1 = new ArrayList();
+        ArrayList blueFilter2 = new ArrayList();
 
         Hashtable hthistory = new Hashtable();
         ArrayList bluehistory = new ArrayList();
@@ -143,79 +143,79 @@ namespace window
             ht2.Add(32,16);
             ht2.Add(33,17);
 
-            htBule.Add(1,7);
-            htBule.Add(2,6);
-            htBule.Add(3,4);
-            htBule.Add(4,10);
-            htBule.Add(5,16);
-            htBule.Add(6,11);
-            htBule.Add(7,13);
-            htBule.Add(8,15);
-            htBule.Add(9,12);
-            htBule.Add(10,1);
-            htBule.Add(11,5);
-            htBule.Add(12,2);
-            htBule.Add(13,8);
-            htBule.Add(14,9);
-            htBule.Add(15,3);
-            htBule.Add(16,14);
+            htBlue.Add(1,7);
+            htBlue.Add(2,6);
+            htBlue.Add(3,4);
+            htBlue.Add(4,10);
+            htBlue.Add(5,16);
+            htBlue.Add(6,11);
+            htBlue.Add(7,13);
+            htBlue.Add(8,15);
+            htBlue.Add(9,12);
+            htBlue.Add(10,1);
+            htBlue.Add(11,5);
+            htBlue.Add(12,2);
+            htBlue.Add(13,8);
+            htBlue.Add(14,9);
+            htBlue.Add(15,3);
+            htBlue.Add(16,14);
 
-            htBule1.Add(1,6);
-            htBule1.Add(2,11);
-            htBule1.Add(3,16);
-            htBule1.Add(4,9);
-            htBule1.Add(5,8);
-            htBule1.Add(6,2);
-            htBule1.Add(7,12);
-            htBule1.Add(8,15);
-            htBule1.Add(9,14);
-            htBule1.Add(10,3);
-            htBule1.Add(11,7);
-            htBule1.Add(12,1);
-            htBule1.Add(13,13);
-            htBule1.Add(14,5);
-            htBule1.Add(15,4);
-            htBule1.Add(16,10);
+            htBlue1.Add(1,6);
+            htBlue1.Add(2,11);
+            htBlue1.Add(3,16);
+            htBlue1.Add(4,9);
+            htBlue1.Add(5,8);
+            htBlue1.Add(6,2);
+            htBlue1.Add(7,12);
+            htBlue1.Add(8,15);
+            htBlue1.Add(9,14);
+            htBlue1.Add(10,3);
+            htBlue1.Add(11,7);
+            htBlue1.Add(12,1);
+            htBlue1.Add(13,13);
+            htBlue1.Add(14,5);
+            htBlue1.Add(15,4);
+            htBlue1.Add(16,10);
 
-            // redFalter1 and redFalter2 decide which table GetRedNumbers uses by the smallest
+            // redFilter1 and redFilter2 decide which table GetRedNumbers uses by the smallest
             // ruled-out red. Any other smallest red uses ht2.
-            redFalter1.Add(1);
-            redFalter1.Add(4);
-            redFalter1.Add(7);
-            redFalter1.Add(11);
-            redFalter1.Add(16);
-            redFalter1.Add(18);
-            redFalter1.Add(20);
-            redFalter1.Add(24);
+            redFilter1.Add(1);
+            redFilter1.Add(4);
+            redFilter1.Add(7);
+            redFilter1.Add(11);
+            redFilter1.Add(16);
+            redFilter1.Add(18);
+            redFilter1.Add(20);
+            redFilter1.Add(24);
 
-            redFalter2.Add(3);
-            redFalter2.Add(6);
-            redFalter2.Add(9);
-            redFalter2.Add(12);
-            redFalter2.Add(15);
-            redFalter2.Add(19);
-            redFalter2.Add(21);
-            redFalter2.Add(22);
+            redFilter2.Add(3);
+            redFilter2.Add(6);
+            redFilter2.Add(9);
+            redFilter2.Add(12);
+            redFilter2.Add(15);
+            redFilter2.Add(19);
+            redFilter2.Add(21);
+            redFilter2.Add(22);
 
-            // blueFalter1 selects htBule in GetBlueNumbers(); any other smallest blue uses
-            // htBule1.
-            blueFalter1.Add(1);
-            blueFalter1.Add(4);
-            blueFalter1.Add(5);
-            blueFalter1.Add(7);
-            blueFalter1.Add(9);
-            blueFalter1.Add(10);
-            blueFalter1.Add(13);
-            blueFalter1.Add(14);
+            // blueFilter1 selects htBlue in GetBlueNumbers(); any other smallest blue uses
+            // htBlue1.
+            blueFilter1.Add(1);
+            blueFilter1.Add(4);
+            blueFilter1.Add(5);
+            blueFilter1.Add(7);
+            blueFilter1.Add(9);
+            blueFilter1.Add(10);
+            blueFilter1.Add(13);
+            blueFilter1.Add(14);
 
-            blueFalter2.Add(2);
-            blueFalter2.Add(3);
-            blueFalter2.Add(6);
-            blueFalter2.Add(8);
-            blueFalter2.Add(11);
-            blueFalter2.Add(12);
-            blueFalter2.Add(15);
-            blueFalter2.Add(16);
+            blueFilter2.Add(2);
+            blueFilter2.Add(3);
+            blueFilter2.Add(6);
+            blueFilter2.Add(8);
+            blueFilter2.Add(11);
+            blueFilter2.Add(12);
+            blueFilter2.Add(15);
+            blueFilter2.Add(16);
         }
 
         public void BianseRed(Button but)
@@ -400,7 +400,7 @@ namespace window
             // The table is chosen by the smallest ruled-out red. arr is sorted just above, so
             // arr[0] is that smallest number. Calling this with arr empty throws; the callers
             // require at least 6 entries first.
-            if (redFalter1.Contains(arr[0]))
+            if (redFilter1.Contains(arr[0]))
             {
                 for (int i = 0; i < arr.Count; i++)
                 {
@@ -409,7 +409,7 @@ namespace window
                     lists.Add(ht[arr[i]]);
                 }
             }
-            else if (redFalter2.Contains(arr[0]))
+            else if (redFilter2.Contains(arr[0]))
             {
                 for (int i = 0; i < arr.Count; i++)
                 {
@@ -435,18 +435,18 @@ namespace window
 
             // The table is chosen by the smallest ruled-out blue. It needs at least one entry;
             // callers require exactly 3.
-            if (blueFalter1.Contains(arrblue[0]))
+            if (blueFilter1.Contains(arrblue[0]))
             {
                 for (int i = 0; i < arrblue.Count; i++)
                 {
-                    lists.Add(htBule[arrblue[i]]);
+                    lists.Add(htBlue[arrblue[i]]);
                 }
             }
             else
             {
                 for (int i = 0; i < arrblue.Count; i++)
                 {
-                    lists.Add(htBule1[arrblue[i]]);
+                    lists.Add(htBlue1[arrblue[i]]);
                 }
             }
 
@@ -455,7 +455,7 @@ namespace window
 
         /// <summary>
         /// The lists parameter holds original blue numbers. The table here depends on radioButton1,
-        /// which is checked by default and hidden, so htBule is used unless that changes. arrblue
+        /// which is checked by default and hidden, so htBlue is used unless that changes. arrblue
         /// is sorted even though it is not read here.
         /// </summary>
         public ArrayList GetBlueNumbers(ArrayList lists)
@@ -468,14 +468,14 @@ namespace window
             {
                 foreach (var item in lists)
                 {
-                    lists1.Add(htBule[item]);
+                    lists1.Add(htBlue[item]);
                 }
             }
             else
             {
                 foreach (var item in lists)
                 {
-                    lists1.Add(htBule1[item]);
+                    lists1.Add(htBlue1[item]);
                 }
             }
 
